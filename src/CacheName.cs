@@ -1,0 +1,10 @@
+namespace RENRALIO.Data
+{
+	public class CacheName
+	{
+		public CacheName()
+		{
+			
+		}
+	}
+}
