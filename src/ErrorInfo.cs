@@ -37,9 +37,9 @@ namespace RENRALIO.Data
 		{
 			
 			_strFunctionName = "默认错误类型";
-			_strCreatePage   = System.Web.HttpContext.Current.Request.FilePath;
+			_strCreatePage   = HttpContext.Current.Request.FilePath;
 			_strErrorMessage = "";
-			_datCreateDate   = System.DateTime.Now;
+			_datCreateDate   = DateTime.Now;
 			_strLoginUserName= UserInfo.CurrentUserSession;
 			_strStackTrace   = "";
 			_strFunctionParameters="";

@@ -20,7 +20,7 @@ namespace RENRALIO.Data
                 string user = null;
                 if (HttpContext.Current.Request.Cookies["___UserSession"] != null)
                 {
-                    user = System.Web.HttpContext.Current.Request.Cookies["___UserSession"].Value;
+                    user = HttpContext.Current.Request.Cookies["___UserSession"].Value;
                 }
                 return user;
             }
